@@ -292,7 +292,7 @@ namespace SubwayService {
             
             public trainRoutesRow AddtrainRoutesRow(string description, int firstStop, bool inService, string lastStop, string serviceType, string symbol, string trainName, string Boro, string Name, string typeOfStop, int Expr2, int train_ID) {
                 trainRoutesRow rowtrainRoutesRow = ((trainRoutesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
+                rowtrainRoutesRow.ItemArray = new object[] {
                         description,
                         firstStop,
                         inService,
@@ -308,7 +308,6 @@ namespace SubwayService {
                         null,
                         Expr2,
                         train_ID};
-                rowtrainRoutesRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowtrainRoutesRow);
                 return rowtrainRoutesRow;
             }
